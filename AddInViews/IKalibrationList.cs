@@ -1,0 +1,7 @@
+namespace Belsator.AssistantAddInViews
+{
+    public interface IKalibrationList
+    {
+        bool IsWorking();
+    }
+}

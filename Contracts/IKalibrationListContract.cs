@@ -1,0 +1,9 @@
+using System.AddIn.Contract;
+
+namespace Belsator.AssistantContracts
+{
+    public interface IKalibrationListContract : IContract
+    {
+        bool IsWorking();
+    }
+}

@@ -1,0 +1,7 @@
+namespace Belsator.AssistantHostViews
+{
+    public interface IKalibrationList
+    {
+        bool IsWorking();
+    }
+}
